@@ -879,9 +879,7 @@ public class GameManager : MonoBehaviour {
 				
 				StngObjective="Kill "+killEnemy+" enemies in "+minutes+" Min and "+seconds+" Sec.";
 				
-				// The x coordinate comes from start point 1, while y and z come from start point
-				// 0.
-				Player.transform.position=new Vector3(PlayerPositions[1].transform.position.x,PlayerPositions[0].transform.position.y,PlayerPositions[0].transform.position.z);
+				Player.transform.position=new Vector3(PlayerPositions[1].transform.position.x,PlayerPositions[1].transform.position.y,PlayerPositions[1].transform.position.z);
 
 
 

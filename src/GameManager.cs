@@ -262,7 +262,7 @@ public class GameManager : MonoBehaviour {
 	//LevelComplete function for mode 1.
 	public void LevelComplete(){
 		if (targetCounter == killEnemy) {
-			if(islevelComplete==true)
+			if(islevelComplete==true || isGameOver==true)
 				return;
 
 			islevelComplete=true;
@@ -275,7 +275,7 @@ public class GameManager : MonoBehaviour {
 
 	//LevelComplete function for mode 3.
 	public void LevelCompleteMode3(){
-		if (islevelComplete==false && targetCounter==20) {
+		if (islevelComplete==false && isGameOver==false && targetCounter==20) {
 
 			if(islevelComplete==true)
 				return;
@@ -299,7 +299,7 @@ public class GameManager : MonoBehaviour {
 	public void GameOverMode1(){
 
 		if (PlayerHealth.hitPoints <= 1 || GameTime<=0) {
-				if (isGameOver == false) {
+				if (isGameOver == false && islevelComplete == false) {
 					if (isGameOver == true)
 						return;
 						
@@ -337,7 +337,7 @@ public class GameManager : MonoBehaviour {
 	//GameOver function for mode 3.
 	public void GameOverMode3(){
 		if (PlayerHealth.hitPoints <= 1 ) {
-			if (isGameOver == false) {
+			if (isGameOver == false && islevelComplete == false) {
 				if (isGameOver == true)
 					return;
 				isGameOver=true;

@@ -49,6 +49,11 @@ public class GameRoundTests
 		Assert.Contains ("active LevelCompletePanel", shown);
 		Assert.Contains ("scene GamePlay, time scale 0", shown);
 		Assert.Equal ("50", shown [^2]);
+
+		// Time running out behind the complete panel fails nothing, and Next still loads.
+		shown = Start.Round (2, 1, 0, "wait 28", "kill 1", "wait 4", "show", "click Next", "wait 10.2", "show");
+		Assert.DoesNotContain ("active GameOverPanelMode1", shown);
+		Assert.Contains ("scene SceneSelection, time scale 1", shown);
 	}
 
 	[Fact]
@@ -65,6 +70,11 @@ public class GameRoundTests
 		shown = Start.Round (2, 1, 0, "wait 33", "show");
 		Assert.Contains ("text TimerText: 00:00", shown);
 		Assert.Contains ("active GameOverPanelMode1", shown);
+
+		// A kill after time is up completes nothing.
+		shown = Start.Round (2, 1, 0, "wait 30.1", "kill 1", "wait 4", "show", "get Cash");
+		Assert.DoesNotContain ("active LevelCompletePanel", shown);
+		Assert.Equal ("0", shown [^2]);
 	}
 
 	[Fact]
@@ -136,6 +146,12 @@ public class GameRoundTests
 		shown = Start.Round (1, 3, 0, "kill 19", "hp 0", "wait 4", "show");
 		Assert.DoesNotContain ("active LevelCompletePanel", shown);
 		Assert.Contains ("active GameOverPanelMode1", shown);
+
+		// Once the round has ended one way, it does not end the other way too.
+		shown = Start.Round (1, 3, 0, "kill 19", "hp 0", "wait 0.1", "kill 1", "wait 4", "show", "get Cash");
+		Assert.DoesNotContain ("active LevelCompletePanel", shown);
+		Assert.Equal ("0", shown [^2]);
+		Assert.DoesNotContain ("active GameOverPanelMode1", Start.Round (1, 3, 0, "kill 20", "hp 0", "wait 4", "show"));
 	}
 
 	[Fact]

@@ -120,7 +120,8 @@ public class MainMenuManager : MonoBehaviour
         }
        
 		// Loading Bar
-		LoadingSlider.value +=Time.deltaTime;
+		if (LoadingPanel.activeSelf)
+			LoadingSlider.value +=Time.deltaTime;
 	}
 	
 	public void ButtonClick_Event(string name)

@@ -107,7 +107,7 @@ public class MainMenuManager : MonoBehaviour
 	
         Advertisement.Initialize("YOUR_UNITY_ADS_GAME_ID", false);
 
-        HeyzapAds.Start("YOUR_HEYZAP_PUBLISHER_ID", 0);
+        HeyzapAds.Start("YOUR_HEYZAP_PUBLISHER_ID", HeyzapAds.FLAG_NO_OPTIONS);
 	}
 
     void Update()

@@ -76,8 +76,7 @@ public class GameManager : MonoBehaviour {
 	
 		GameObject.Find ("adMob").GetComponent<GoogleMobileAdsDemoScript>().RequestInterstitial ();
 		Heyzap.HeyzapAds.Start("YOUR_HEYZAP_PUBLISHER_ID", Heyzap.HeyzapAds.FLAG_NO_OPTIONS);
-		String gameId = "YOUR_UNITY_ADS_GAME_ID"; 
-		Advertisement.Initialize (gameId, false);
+		Advertisement.Initialize ("YOUR_UNITY_ADS_GAME_ID", false);
 
 		// The slider runs from 0 to 10 and gains 1 per second of scaled time while loading, so the
 		// next scene loads about 10 seconds after Next is pressed.
@@ -128,7 +127,7 @@ public class GameManager : MonoBehaviour {
 			
 			Mode1LevelSetting ();
 
-			StngObjectiveText.text=StngObjective.ToString();
+			StngObjectiveText.text=StngObjective;
 
 			TargetCounterImageMode1.SetActive(true);
 
@@ -168,7 +167,7 @@ public class GameManager : MonoBehaviour {
 		//loading
 		if(IsLoading)
 		{
-			LoadingSlider.value+=1*Time.deltaTime;
+			LoadingSlider.value+=Time.deltaTime;
 			
 		}
 		// This exact-equality check only passes because the Unity slider clamps its value to
@@ -288,7 +287,7 @@ public class GameManager : MonoBehaviour {
 			// For example, finishing scene 2 writes SceneLock_3 = 1.
 			int sceneCounter = PlayerPrefs.GetInt ("SceneNumber") + 1;
 			PlayerPrefs.SetInt ("SceneLock_" + sceneCounter, 1);
-			Debug.Log (CurrentLevel + string.Empty);
+			Debug.Log (CurrentLevel);
 
 		}
 	}
@@ -549,7 +548,7 @@ public class GameManager : MonoBehaviour {
 				Debug.Log ("Mode2_" + CurrentScene);
 
 			
-				WaveText.text = WaveObjective.ToString ();
+				WaveText.text = WaveObjective;
 			
 				targetCounterText2.text = targetCounter.ToString ();
 
@@ -570,7 +569,7 @@ public class GameManager : MonoBehaviour {
 		
 			Debug.Log ("Mode2_" + CurrentScene);
 
-			WaveText.text = WaveObjective.ToString ();
+			WaveText.text = WaveObjective;
 			
 			targetCounterText2.text = targetCounter.ToString ();
 
@@ -589,7 +588,7 @@ public class GameManager : MonoBehaviour {
 			
 			Debug.Log ("Mode2_" + CurrentScene);
 
-			WaveText.text = WaveObjective.ToString ();
+			WaveText.text = WaveObjective;
 			
 			targetCounterText2.text = targetCounter.ToString ();
 
@@ -608,7 +607,7 @@ public class GameManager : MonoBehaviour {
 			
 			Debug.Log ("Mode2_" + CurrentScene);
 
-			WaveText.text = WaveObjective.ToString ();
+			WaveText.text = WaveObjective;
 			
 			targetCounterText2.text = targetCounter.ToString ();
 
@@ -693,7 +692,7 @@ public class GameManager : MonoBehaviour {
 
 			// WaveObjective has not been filled yet at this point. The label is set by
 			// WaveTextString one second later.
-			WaveText.text = WaveObjective.ToString ();
+			WaveText.text = WaveObjective;
 			
 			StartCoroutine (DelayInObjects ());
 	
@@ -703,7 +702,7 @@ public class GameManager : MonoBehaviour {
 			
 				StartCoroutine(DelayInWaveTextActive());
 
-			WaveText.text = WaveObjective.ToString ();
+			WaveText.text = WaveObjective;
 			
 			StartCoroutine (DelayInObjects ());
 		}
@@ -712,7 +711,7 @@ public class GameManager : MonoBehaviour {
 
 				StartCoroutine(DelayInWaveTextActive());
 
-			WaveText.text = WaveObjective.ToString ();
+			WaveText.text = WaveObjective;
 			
 			StartCoroutine (DelayInObjects ());
 		}
@@ -720,7 +719,7 @@ public class GameManager : MonoBehaviour {
 				Debug.Log ("Mode2_4");
 			StartCoroutine(DelayInWaveTextActive());
 
-			WaveText.text = WaveObjective.ToString ();
+			WaveText.text = WaveObjective;
 			
 			StartCoroutine (DelayInObjects ());
 		}

@@ -276,9 +276,6 @@ public class GameManager : MonoBehaviour {
 	public void LevelCompleteMode3(){
 		if (islevelComplete==false && isGameOver==false && targetCounter==20) {
 
-			if(islevelComplete==true)
-				return;
-
 			islevelComplete=true;
 			bonusCashText.text="1000";
 			
@@ -299,8 +296,6 @@ public class GameManager : MonoBehaviour {
 
 		if (PlayerHealth.hitPoints <= 1 || GameTime<=0) {
 				if (isGameOver == false && islevelComplete == false) {
-					if (isGameOver == true)
-						return;
 						
 						isGameOver = true;
 
@@ -315,8 +310,6 @@ public class GameManager : MonoBehaviour {
 		
 		if (PlayerHealth.hitPoints <= 1) {
 			if (isGameOver == false) {
-				if (isGameOver == true)
-					return;
 				isGameOver=true;
 				
 
@@ -337,8 +330,6 @@ public class GameManager : MonoBehaviour {
 	public void GameOverMode3(){
 		if (PlayerHealth.hitPoints <= 1 ) {
 			if (isGameOver == false && islevelComplete == false) {
-				if (isGameOver == true)
-					return;
 				isGameOver=true;
 
 				StartCoroutine (DelayInMissionFailedMode1 ());
